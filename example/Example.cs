@@ -1,4 +1,4 @@
-// The start: plays the engine's part, making a scene's objects, calling Start, eleven frames of Update, then a click.
+// The start: plays the engine's part, making a scene's objects, calling Start, twelve frames of Update, then a click.
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -19,7 +19,7 @@ GameObject[] scene = { like, title, icon, back };
 
 foreach (var o in scene)
 	o.SendMessage ("Start");
-for (int frame = 1; frame <= 11; frame++)
+for (int frame = 1; frame <= 12; frame++)
 {
 	foreach (var o in scene)
 		o.SendMessage ("Update");

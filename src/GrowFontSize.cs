@@ -29,7 +29,7 @@ public class GrowFontSize : MonoBehaviour {
 
 	void makeTransformation ()
 	{
-		float perc = currentLerpTime / lerpTime;
+		float perc = System.Math.Min ( currentLerpTime / lerpTime, 1f );
 		// Sine easing grows fast, then slows near 1; progress counts frames, not seconds.
 		perc = Mathf.Sin ( perc*Mathf.PI*0.5f );
 

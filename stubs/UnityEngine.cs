@@ -26,7 +26,6 @@ namespace UnityEngine
 
 		public T GetComponent<T> () => components.OfType<T> ().FirstOrDefault ();
 
-		// As the engine calls Start and Update.
 		public void SendMessage (string name)
 		{
 			foreach (var c in components)
